@@ -9,10 +9,14 @@ public class Starmenuhandler : MonoBehaviour {
         ChartboostSDK.Chartboost.showInterstitial(ChartboostSDK.CBLocation.HomeScreen);
 	}
 
+    bool askedAgain;
+
     // Update is called once per frame
     void Update()
     {
-        // Asks for the home-screen interstitial again on every frame while the menu is active.
+        // Asks for the home-screen interstitial once more, on the first frame only.
+        if (askedAgain) return;
+        askedAgain = true;
         ChartboostSDK.Chartboost.showInterstitial(ChartboostSDK.CBLocation.HomeScreen);
     }
 

@@ -1,5 +1,5 @@
-// Plain stand-ins for the AppLovin and Chartboost ad SDKs, which can't be had here: each request
-// for an ad writes one line where the real SDK would show one.
+// Plain stand-ins for the AppLovin and Chartboost ad SDKs: each request for an ad writes one line
+// where the real SDK would show one.
 using System;
 
 public static class AppLovin

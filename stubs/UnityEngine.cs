@@ -1,5 +1,5 @@
-// A plain stand-in for the Unity engine, which can't be had here: only the members that src/ and
-// example/ call. No simulation: physics answers overlaps and adds impulses (unit mass, no fall-off).
+// A plain stand-in for the Unity engine: only the members that src/ and example/ call. No
+// simulation: physics answers overlaps and adds impulses (unit mass, no fall-off).
 using System;
 using System.Collections.Generic;
 using System.Linq;

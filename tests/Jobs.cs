@@ -7,15 +7,16 @@ public class Jobs
 {
     [Theory]
     [InlineData("Start", "AppLovin interstitial|Chartboost interstitial HomeScreen")]
-    [InlineData("Update", "Chartboost interstitial HomeScreen")]
+    [InlineData("Update Update", "Chartboost interstitial HomeScreen")]
     [InlineData("cargame", "Chartboost interstitial HomeScreen|LoadLevel carsceneragdoll")]
     [InlineData("twitter", "OpenURL https://twitter.com/ExampleStudio")]
     [InlineData("Click_Quit", "Quit")]
-    public void MenuWritesWhatTheEngineAndAdsWouldDo(string method, string lines)
+    public void MenuWritesWhatTheEngineAndAdsWouldDo(string methods, string lines)
     {
         var output = new StringWriter();
         Console.SetOut(output);
-        Program.Call(new GameObject().AddComponent<Starmenuhandler>(), method);
+        var menu = new GameObject().AddComponent<Starmenuhandler>();
+        foreach (var method in methods.Split(' ')) Program.Call(menu, method);
         Assert.Equal(lines.Split('|'), output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
     }
 
